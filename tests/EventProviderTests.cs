@@ -48,7 +48,7 @@ namespace PelmeNo
         }
 
         [Fact]
-        public void HandlersRunInOrderAddedAndRemovedOnesStop()
+        public void HandlersRunInOrderAddedRemovedOnesStopAndUnhandledEventsDrop()
         {
             _IServerLibVoAIEvents_EventProvider provider = new _IServerLibVoAIEvents_EventProvider(this.m_Server);
             List<string> calls = new List<string>();
